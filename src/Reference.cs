@@ -634,4 +634,1012 @@ namespace LatLonConverter.net.mappoint.staging
             return false;
         }
     }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class MapPointConstants
+    {
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class LatLong
+    {
+        private double latitudeField;
+
+        private double longitudeField;
+
+        public double Latitude
+        {
+            get
+            {
+                return this.latitudeField;
+            }
+            set
+            {
+                this.latitudeField = value;
+            }
+        }
+
+        public double Longitude
+        {
+            get
+            {
+                return this.longitudeField;
+            }
+            set
+            {
+                this.longitudeField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class Location
+    {
+        private LatLong latLongField;
+
+        private Entity entityField;
+
+        private Address addressField;
+
+        public LatLong LatLong
+        {
+            get
+            {
+                return this.latLongField;
+            }
+            set
+            {
+                this.latLongField = value;
+            }
+        }
+
+        public Entity Entity
+        {
+            get
+            {
+                return this.entityField;
+            }
+            set
+            {
+                this.entityField = value;
+            }
+        }
+
+        public Address Address
+        {
+            get
+            {
+                return this.addressField;
+            }
+            set
+            {
+                this.addressField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class Entity
+    {
+        private int iDField;
+
+        private string nameField;
+
+        private string typeNameField;
+
+        public int ID
+        {
+            get
+            {
+                return this.iDField;
+            }
+            set
+            {
+                this.iDField = value;
+            }
+        }
+
+        public string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public string TypeName
+        {
+            get
+            {
+                return this.typeNameField;
+            }
+            set
+            {
+                this.typeNameField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class Address
+    {
+        private string addressLineField;
+
+        private string primaryCityField;
+
+        private string subdivisionField;
+
+        private string postalCodeField;
+
+        private string countryRegionField;
+
+        public string AddressLine
+        {
+            get
+            {
+                return this.addressLineField;
+            }
+            set
+            {
+                this.addressLineField = value;
+            }
+        }
+
+        public string PrimaryCity
+        {
+            get
+            {
+                return this.primaryCityField;
+            }
+            set
+            {
+                this.primaryCityField = value;
+            }
+        }
+
+        public string Subdivision
+        {
+            get
+            {
+                return this.subdivisionField;
+            }
+            set
+            {
+                this.subdivisionField = value;
+            }
+        }
+
+        public string PostalCode
+        {
+            get
+            {
+                return this.postalCodeField;
+            }
+            set
+            {
+                this.postalCodeField = value;
+            }
+        }
+
+        public string CountryRegion
+        {
+            get
+            {
+                return this.countryRegionField;
+            }
+            set
+            {
+                this.countryRegionField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindResults
+    {
+        private int numberFoundField;
+
+        private FindResult[] resultsField;
+
+        public int NumberFound
+        {
+            get
+            {
+                return this.numberFoundField;
+            }
+            set
+            {
+                this.numberFoundField = value;
+            }
+        }
+
+        public FindResult[] Results
+        {
+            get
+            {
+                return this.resultsField;
+            }
+            set
+            {
+                this.resultsField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindResult
+    {
+        private double scoreField;
+
+        private Location foundLocationField;
+
+        public double Score
+        {
+            get
+            {
+                return this.scoreField;
+            }
+            set
+            {
+                this.scoreField = value;
+            }
+        }
+
+        public Location FoundLocation
+        {
+            get
+            {
+                return this.foundLocationField;
+            }
+            set
+            {
+                this.foundLocationField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindSpecification
+    {
+        private string dataSourceNameField;
+
+        private string inputPlaceField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public string InputPlace
+        {
+            get
+            {
+                return this.inputPlaceField;
+            }
+            set
+            {
+                this.inputPlaceField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindAddressSpecification
+    {
+        private string dataSourceNameField;
+
+        private Address inputAddressField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public Address InputAddress
+        {
+            get
+            {
+                return this.inputAddressField;
+            }
+            set
+            {
+                this.inputAddressField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class GetInfoOptions
+    {
+        private bool includeAddressesField;
+
+        public bool IncludeAddresses
+        {
+            get
+            {
+                return this.includeAddressesField;
+            }
+            set
+            {
+                this.includeAddressesField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindNearbySpecification
+    {
+        private string dataSourceNameField;
+
+        private LatLong latLongField;
+
+        private double distanceField;
+
+        private FindFilter filterField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public LatLong LatLong
+        {
+            get
+            {
+                return this.latLongField;
+            }
+            set
+            {
+                this.latLongField = value;
+            }
+        }
+
+        public double Distance
+        {
+            get
+            {
+                return this.distanceField;
+            }
+            set
+            {
+                this.distanceField = value;
+            }
+        }
+
+        public FindFilter Filter
+        {
+            get
+            {
+                return this.filterField;
+            }
+            set
+            {
+                this.filterField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindFilter
+    {
+        private string entityTypeNameField;
+
+        private WhereClause whereClauseField;
+
+        public string EntityTypeName
+        {
+            get
+            {
+                return this.entityTypeNameField;
+            }
+            set
+            {
+                this.entityTypeNameField = value;
+            }
+        }
+
+        public WhereClause WhereClause
+        {
+            get
+            {
+                return this.whereClauseField;
+            }
+            set
+            {
+                this.whereClauseField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class WhereClause
+    {
+        private EntityPropertyValue[] searchPropertiesField;
+
+        public EntityPropertyValue[] SearchProperties
+        {
+            get
+            {
+                return this.searchPropertiesField;
+            }
+            set
+            {
+                this.searchPropertiesField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class EntityPropertyValue
+    {
+        private string nameField;
+
+        private object valueField;
+
+        public string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public object Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindByPropertySpecification
+    {
+        private string dataSourceNameField;
+
+        private FindFilter filterField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public FindFilter Filter
+        {
+            get
+            {
+                return this.filterField;
+            }
+            set
+            {
+                this.filterField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindByIDSpecification
+    {
+        private string dataSourceNameField;
+
+        private int[] entityIDsField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public int[] EntityIDs
+        {
+            get
+            {
+                return this.entityIDsField;
+            }
+            set
+            {
+                this.entityIDsField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindNearRouteSpecification
+    {
+        private string dataSourceNameField;
+
+        private Route routeField;
+
+        private double distanceField;
+
+        private FindFilter filterField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public Route Route
+        {
+            get
+            {
+                return this.routeField;
+            }
+            set
+            {
+                this.routeField = value;
+            }
+        }
+
+        public double Distance
+        {
+            get
+            {
+                return this.distanceField;
+            }
+            set
+            {
+                this.distanceField = value;
+            }
+        }
+
+        public FindFilter Filter
+        {
+            get
+            {
+                return this.filterField;
+            }
+            set
+            {
+                this.filterField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class FindPolygonSpecification
+    {
+        private string dataSourceNameField;
+
+        private SpatialFilter spatialFilterField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public SpatialFilter SpatialFilter
+        {
+            get
+            {
+                return this.spatialFilterField;
+            }
+            set
+            {
+                this.spatialFilterField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    [XmlInclude(typeof(LatLongSpatialFilter))]
+    public abstract class SpatialFilter
+    {
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class LatLongSpatialFilter : SpatialFilter
+    {
+        private LatLong latLongField;
+
+        public LatLong LatLong
+        {
+            get
+            {
+                return this.latLongField;
+            }
+            set
+            {
+                this.latLongField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class Route
+    {
+        private RouteSpecification specificationField;
+
+        private RouteItinerary itineraryField;
+
+        public RouteSpecification Specification
+        {
+            get
+            {
+                return this.specificationField;
+            }
+            set
+            {
+                this.specificationField = value;
+            }
+        }
+
+        public RouteItinerary Itinerary
+        {
+            get
+            {
+                return this.itineraryField;
+            }
+            set
+            {
+                this.itineraryField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class RouteItinerary
+    {
+        private double distanceField;
+
+        private Segment[] segmentsField;
+
+        public double Distance
+        {
+            get
+            {
+                return this.distanceField;
+            }
+            set
+            {
+                this.distanceField = value;
+            }
+        }
+
+        public Segment[] Segments
+        {
+            get
+            {
+                return this.segmentsField;
+            }
+            set
+            {
+                this.segmentsField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class Segment
+    {
+        private double distanceField;
+
+        public double Distance
+        {
+            get
+            {
+                return this.distanceField;
+            }
+            set
+            {
+                this.distanceField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class RouteSpecification
+    {
+        private string dataSourceNameField;
+
+        private SegmentSpecification[] segmentsField;
+
+        public string DataSourceName
+        {
+            get
+            {
+                return this.dataSourceNameField;
+            }
+            set
+            {
+                this.dataSourceNameField = value;
+            }
+        }
+
+        public SegmentSpecification[] Segments
+        {
+            get
+            {
+                return this.segmentsField;
+            }
+            set
+            {
+                this.segmentsField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class SegmentSpecification
+    {
+        private Waypoint waypointField;
+
+        public Waypoint Waypoint
+        {
+            get
+            {
+                return this.waypointField;
+            }
+            set
+            {
+                this.waypointField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class Waypoint
+    {
+        private Location locationField;
+
+        public Location Location
+        {
+            get
+            {
+                return this.locationField;
+            }
+            set
+            {
+                this.locationField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public enum SegmentPreference
+    {
+        Quickest,
+
+        Shortest,
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public enum DistanceUnit
+    {
+        Kilometer,
+
+        Mile,
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class UserInfoHeader : SoapHeader
+    {
+        private DistanceUnit defaultDistanceUnitField;
+
+        public DistanceUnit DefaultDistanceUnit
+        {
+            get
+            {
+                return this.defaultDistanceUnitField;
+            }
+            set
+            {
+                this.defaultDistanceUnitField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class UserInfoFindHeader : UserInfoHeader
+    {
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class UserInfoRouteHeader : UserInfoHeader
+    {
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class CustomerInfoFindHeader : SoapHeader
+    {
+    }
+
+    [XmlType(Namespace = "http://s.mappoint.net/mappoint-30/")]
+    public class CustomerInfoRouteHeader : SoapHeader
+    {
+    }
+
+    /// <summary>
+    /// an XxxCompleted event's arguments: Result throws the call's error or gives its result
+    /// </summary>
+    public abstract class CompletedEventArgs<T> : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal CompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public T Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (T)this.results[0];
+            }
+        }
+    }
+
+    public delegate void FindCompletedEventHandler(object sender, FindCompletedEventArgs e);
+
+    public class FindCompletedEventArgs : CompletedEventArgs<FindResults>
+    {
+        internal FindCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void FindAddressCompletedEventHandler(object sender, FindAddressCompletedEventArgs e);
+
+    public class FindAddressCompletedEventArgs : CompletedEventArgs<FindResults>
+    {
+        internal FindAddressCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void ParseAddressCompletedEventHandler(object sender, ParseAddressCompletedEventArgs e);
+
+    public class ParseAddressCompletedEventArgs : CompletedEventArgs<Address>
+    {
+        internal ParseAddressCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void GetLocationInfoCompletedEventHandler(object sender, GetLocationInfoCompletedEventArgs e);
+
+    public class GetLocationInfoCompletedEventArgs : CompletedEventArgs<Location[]>
+    {
+        internal GetLocationInfoCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void FindNearbyCompletedEventHandler(object sender, FindNearbyCompletedEventArgs e);
+
+    public class FindNearbyCompletedEventArgs : CompletedEventArgs<FindResults>
+    {
+        internal FindNearbyCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void FindByPropertyCompletedEventHandler(object sender, FindByPropertyCompletedEventArgs e);
+
+    public class FindByPropertyCompletedEventArgs : CompletedEventArgs<FindResults>
+    {
+        internal FindByPropertyCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void FindByIDCompletedEventHandler(object sender, FindByIDCompletedEventArgs e);
+
+    public class FindByIDCompletedEventArgs : CompletedEventArgs<FindResults>
+    {
+        internal FindByIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void FindNearRouteCompletedEventHandler(object sender, FindNearRouteCompletedEventArgs e);
+
+    public class FindNearRouteCompletedEventArgs : CompletedEventArgs<FindResults>
+    {
+        internal FindNearRouteCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void FindPolygonCompletedEventHandler(object sender, FindPolygonCompletedEventArgs e);
+
+    public class FindPolygonCompletedEventArgs : CompletedEventArgs<FindResults>
+    {
+        internal FindPolygonCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void CalculateSimpleRouteCompletedEventHandler(object sender, CalculateSimpleRouteCompletedEventArgs e);
+
+    public class CalculateSimpleRouteCompletedEventArgs : CompletedEventArgs<Route>
+    {
+        internal CalculateSimpleRouteCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    public delegate void CalculateRouteCompletedEventHandler(object sender, CalculateRouteCompletedEventArgs e);
+
+    public class CalculateRouteCompletedEventArgs : CompletedEventArgs<Route>
+    {
+        internal CalculateRouteCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(results, exception, cancelled, userState)
+        {
+        }
+    }
 }
